@@ -571,7 +571,8 @@ namespace UHPLCConverter
 
         /// <summary>
         /// Order matters. Pressure and injection volume need the new length and flow rate, dwell
-        /// volumes need the new length, and run time needs the dwell volumes and flow rate.
+        /// volumes need the new length, run time needs the dwell volumes and flow rate, and the usage
+        /// totals need the equilibration times.
         /// </summary>
         public void RefreshAll()
         {
@@ -582,8 +583,8 @@ namespace UHPLCConverter
             GetNewSamplesNumber();
             GetVoidVolumes();
             GetNewRunTime();
-            UpdateUsageData();
             GetEquilibrationTime();
+            UpdateUsageData();
             // For example, 100 mm / 250 mm gives 0.4.
             dFactorK = (dHPLCColLen > 0.0 && dUHPLCColLen > 0.0) ? (dUHPLCColLen / dHPLCColLen) : 0.2;
         }

@@ -28,6 +28,7 @@ namespace UHPLCConverter
         /// </summary>
         private void InitializeComponent()
         {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.lblHPLC = new System.Windows.Forms.Label();
             this.lblUHPLC = new System.Windows.Forms.Label();
             this.lblColLen = new System.Windows.Forms.Label();
@@ -75,6 +76,15 @@ namespace UHPLCConverter
             this.tbHPLCSampleUsage = new UHPLCConverter.ConstantColorTextBox();
             this.tbUHPLCSampleUsage = new UHPLCConverter.ConstantColorTextBox();
             this.tbSampleSaving = new UHPLCConverter.ConstantColorTextBox();
+            this.lblGradient = new System.Windows.Forms.Label();
+            this.dgvGradient = new System.Windows.Forms.DataGridView();
+            this.btnAddGradientLine = new System.Windows.Forms.Button();
+            this.btnRemoveGradientLine = new System.Windows.Forms.Button();
+            this.colGradientHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colGradientGradientA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colGradientGradientB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colGradientUHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvGradient)).BeginInit();
             this.SuspendLayout();
             // 
             // lblHPLC
@@ -451,11 +461,86 @@ namespace UHPLCConverter
             this.tbSampleSaving.Size = new System.Drawing.Size(90, 20);
             this.tbSampleSaving.TabStop = false;
             // 
+            // lblGradient
+            // 
+            this.lblGradient.AutoSize = true;
+            this.lblGradient.Location = new System.Drawing.Point(470, 15);
+            this.lblGradient.Name = "lblGradient";
+            this.lblGradient.Text = "Gradient";
+            // 
+            // dgvGradient
+            // 
+            this.dgvGradient.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colGradientHPLCTime,
+            this.colGradientGradientA,
+            this.colGradientGradientB,
+            this.colGradientUHPLCTime});
+            this.dgvGradient.AllowUserToAddRows = false;
+            this.dgvGradient.AllowUserToDeleteRows = false;
+            this.dgvGradient.Location = new System.Drawing.Point(470, 36);
+            this.dgvGradient.Name = "dgvGradient";
+            this.dgvGradient.RowHeadersWidth = 25;
+            this.dgvGradient.Size = new System.Drawing.Size(420, 150);
+            this.dgvGradient.TabIndex = 15;
+            this.dgvGradient.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.Gradient_CellEndEdit);
+            this.dgvGradient.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Grid_DataError);
+            // 
+            // btnAddGradientLine
+            // 
+            this.btnAddGradientLine.Location = new System.Drawing.Point(900, 36);
+            this.btnAddGradientLine.Name = "btnAddGradientLine";
+            this.btnAddGradientLine.Size = new System.Drawing.Size(90, 23);
+            this.btnAddGradientLine.TabIndex = 16;
+            this.btnAddGradientLine.Text = "Add line";
+            this.btnAddGradientLine.UseVisualStyleBackColor = true;
+            this.btnAddGradientLine.Click += new System.EventHandler(this.btnAddGradientLine_Click);
+            // 
+            // btnRemoveGradientLine
+            // 
+            this.btnRemoveGradientLine.Location = new System.Drawing.Point(900, 66);
+            this.btnRemoveGradientLine.Name = "btnRemoveGradientLine";
+            this.btnRemoveGradientLine.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoveGradientLine.TabIndex = 17;
+            this.btnRemoveGradientLine.Text = "Remove line";
+            this.btnRemoveGradientLine.UseVisualStyleBackColor = true;
+            this.btnRemoveGradientLine.Click += new System.EventHandler(this.btnRemoveGradientLine_Click);
+            // 
+            // colGradientHPLCTime
+            // 
+            this.colGradientHPLCTime.DataPropertyName = "HPLCTime";
+            this.colGradientHPLCTime.HeaderText = "HPLC time [min]";
+            this.colGradientHPLCTime.Width = 95;
+            this.colGradientHPLCTime.Name = "colGradientHPLCTime";
+            // 
+            // colGradientGradientA
+            // 
+            this.colGradientGradientA.DataPropertyName = "GradientA";
+            this.colGradientGradientA.HeaderText = "%A";
+            this.colGradientGradientA.Width = 95;
+            this.colGradientGradientA.Name = "colGradientGradientA";
+            // 
+            // colGradientGradientB
+            // 
+            this.colGradientGradientB.DataPropertyName = "GradientB";
+            this.colGradientGradientB.HeaderText = "%B";
+            this.colGradientGradientB.Width = 95;
+            this.colGradientGradientB.Name = "colGradientGradientB";
+            // 
+            // colGradientUHPLCTime
+            // 
+            this.colGradientUHPLCTime.DataPropertyName = "UHPLCTime";
+            this.colGradientUHPLCTime.HeaderText = "UHPLC time [min]";
+            this.colGradientUHPLCTime.Width = 95;
+            this.colGradientUHPLCTime.ReadOnly = true;
+            dataGridViewCellStyle1.Format = "F2";
+            this.colGradientUHPLCTime.DefaultCellStyle = dataGridViewCellStyle1;
+            this.colGradientUHPLCTime.Name = "colGradientUHPLCTime";
+            // 
             // ConverterForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(470, 420);
+            this.ClientSize = new System.Drawing.Size(1000, 420);
             this.Controls.Add(this.lblHPLC);
             this.Controls.Add(this.lblUHPLC);
             this.Controls.Add(this.lblColLen);
@@ -503,10 +588,15 @@ namespace UHPLCConverter
             this.Controls.Add(this.tbHPLCSampleUsage);
             this.Controls.Add(this.tbUHPLCSampleUsage);
             this.Controls.Add(this.tbSampleSaving);
+            this.Controls.Add(this.lblGradient);
+            this.Controls.Add(this.dgvGradient);
+            this.Controls.Add(this.btnAddGradientLine);
+            this.Controls.Add(this.btnRemoveGradientLine);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "ConverterForm";
             this.Text = "HPLC to UHPLC method converter";
+            ((System.ComponentModel.ISupportInitialize)(this.dgvGradient)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -561,5 +651,13 @@ namespace UHPLCConverter
         internal UHPLCConverter.ConstantColorTextBox tbHPLCSampleUsage;
         internal UHPLCConverter.ConstantColorTextBox tbUHPLCSampleUsage;
         internal UHPLCConverter.ConstantColorTextBox tbSampleSaving;
+        internal System.Windows.Forms.Label lblGradient;
+        internal System.Windows.Forms.DataGridView dgvGradient;
+        internal System.Windows.Forms.Button btnAddGradientLine;
+        internal System.Windows.Forms.Button btnRemoveGradientLine;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientHPLCTime;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientA;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientB;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientUHPLCTime;
     }
 }

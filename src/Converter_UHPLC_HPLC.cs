@@ -11,6 +11,7 @@ namespace UHPLCConverter
     public partial class ConverterForm : Form
     {
         public ConverterDataSource m_data = new ConverterDataSource();
+        internal GradientTable m_gradient = new GradientTable();
 
         public ConverterForm()
         {
@@ -30,6 +31,9 @@ namespace UHPLCConverter
             }
             cbHPLCPressureUnit.DataBindings.Add("SelectedItem", m_data, "HPLCPressureUnit", true, DataSourceUpdateMode.Never);
             cbPressureUnits.DataBindings.Add("SelectedIndex", m_data, "PressureUnitIndex", true, DataSourceUpdateMode.Never);
+
+            dgvGradient.AutoGenerateColumns = false;
+            dgvGradient.DataSource = m_gradient;
         }
 
         /// <summary>
@@ -67,9 +71,56 @@ namespace UHPLCConverter
             RefreshView();
         }
 
+        internal void btnAddGradientLine_Click(object sender, EventArgs e)
+        {
+            m_gradient.AddNext(this);
+            GradientStepsChanged();
+        }
+
+        internal void btnRemoveGradientLine_Click(object sender, EventArgs e)
+        {
+            m_gradient.RemoveLast();
+            GradientStepsChanged();
+        }
+
+        /// <summary>
+        /// The equilibration times, and with them the usage, depend on whether there are steps.
+        /// </summary>
+        private void GradientStepsChanged()
+        {
+            m_data.iHPLCGradientSteps = m_gradient.Count;
+            m_data.RefreshAll();
+            RefreshView();
+        }
+
+        /// <summary>
+        /// An edited HPLC time sorts the table, and the edited line stays selected. The sort waits
+        /// until the grid has finished the edit.
+        /// </summary>
+        internal void Gradient_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex != colGradientHPLCTime.Index)
+            {
+                return;
+            }
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                int row = m_gradient.SortByTime(e.RowIndex);
+                dgvGradient.CurrentCell = dgvGradient.Rows[row].Cells[e.ColumnIndex];
+            }));
+        }
+
+        /// <summary>
+        /// Text that is not a number is refused, and the cell shows its old value again.
+        /// </summary>
+        internal void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            ((DataGridView)sender).CancelEdit();
+        }
+
         /// <summary>
         /// RefreshAll changes some values without a change notice, so every bound field is read
-        /// again.
+        /// again, and the converted gradient times follow.
         /// </summary>
         internal void RefreshView()
         {
@@ -80,6 +131,7 @@ namespace UHPLCConverter
                     binding.ReadValue();
                 }
             }
+            m_gradient.RefreshValues();
         }
     }
 }

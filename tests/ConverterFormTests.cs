@@ -4,37 +4,8 @@ using Xunit;
 
 namespace UHPLCConverter.Tests
 {
-    /// <summary>
-    /// The main window as the program opens it: fields are typed into and committed the way the
-    /// form commits them when the user leaves a field.
-    /// </summary>
-    public class ConverterFormTests : IDisposable
+    public class ConverterFormTests : FormTestBase
     {
-        private readonly ConverterForm form = new ConverterForm();
-
-        public ConverterFormTests()
-        {
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        private void Type(TextBox field, string text)
-        {
-            field.Text = text;
-            field.Modified = true;
-            form.Field_Validated(field, EventArgs.Empty);
-        }
-
-        private void Choose(ComboBox box, int index)
-        {
-            box.SelectedIndex = index;
-            form.PressureUnit_SelectionChangeCommitted(box, EventArgs.Empty);
-        }
-
         [Fact]
         public void DefaultMethodConverts()
         {
