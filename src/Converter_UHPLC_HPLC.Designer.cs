@@ -29,6 +29,9 @@ namespace UHPLCConverter
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.lblHPLC = new System.Windows.Forms.Label();
             this.lblUHPLC = new System.Windows.Forms.Label();
             this.lblColLen = new System.Windows.Forms.Label();
@@ -80,11 +83,23 @@ namespace UHPLCConverter
             this.dgvGradient = new System.Windows.Forms.DataGridView();
             this.btnAddGradientLine = new System.Windows.Forms.Button();
             this.btnRemoveGradientLine = new System.Windows.Forms.Button();
+            this.lblPeaks = new System.Windows.Forms.Label();
+            this.dgvPeaks = new System.Windows.Forms.DataGridView();
+            this.btnAddPeak = new System.Windows.Forms.Button();
+            this.btnRemovePeak = new System.Windows.Forms.Button();
+            this.plotChrom = new NPlot.Windows.PlotSurface2D();
             this.colGradientHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientA = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientB = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientUHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksRetention = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksWidth = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksHeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksNewRetention = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksNewWidth = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPeaksNewHeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvGradient)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPeaks)).BeginInit();
             this.SuspendLayout();
             // 
             // lblHPLC
@@ -505,6 +520,58 @@ namespace UHPLCConverter
             this.btnRemoveGradientLine.UseVisualStyleBackColor = true;
             this.btnRemoveGradientLine.Click += new System.EventHandler(this.btnRemoveGradientLine_Click);
             // 
+            // lblPeaks
+            // 
+            this.lblPeaks.AutoSize = true;
+            this.lblPeaks.Location = new System.Drawing.Point(470, 195);
+            this.lblPeaks.Name = "lblPeaks";
+            this.lblPeaks.Text = "Peaks";
+            // 
+            // dgvPeaks
+            // 
+            this.dgvPeaks.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colPeaksRetention,
+            this.colPeaksWidth,
+            this.colPeaksHeight,
+            this.colPeaksNewRetention,
+            this.colPeaksNewWidth,
+            this.colPeaksNewHeight});
+            this.dgvPeaks.AllowUserToAddRows = false;
+            this.dgvPeaks.AllowUserToDeleteRows = false;
+            this.dgvPeaks.Location = new System.Drawing.Point(470, 212);
+            this.dgvPeaks.Name = "dgvPeaks";
+            this.dgvPeaks.RowHeadersWidth = 25;
+            this.dgvPeaks.Size = new System.Drawing.Size(420, 150);
+            this.dgvPeaks.TabIndex = 18;
+            this.dgvPeaks.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.Peaks_CellEndEdit);
+            this.dgvPeaks.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Grid_DataError);
+            // 
+            // btnAddPeak
+            // 
+            this.btnAddPeak.Location = new System.Drawing.Point(900, 212);
+            this.btnAddPeak.Name = "btnAddPeak";
+            this.btnAddPeak.Size = new System.Drawing.Size(90, 23);
+            this.btnAddPeak.TabIndex = 19;
+            this.btnAddPeak.Text = "Add peak";
+            this.btnAddPeak.UseVisualStyleBackColor = true;
+            this.btnAddPeak.Click += new System.EventHandler(this.btnAddPeak_Click);
+            // 
+            // btnRemovePeak
+            // 
+            this.btnRemovePeak.Location = new System.Drawing.Point(900, 242);
+            this.btnRemovePeak.Name = "btnRemovePeak";
+            this.btnRemovePeak.Size = new System.Drawing.Size(90, 23);
+            this.btnRemovePeak.TabIndex = 20;
+            this.btnRemovePeak.Text = "Remove peak";
+            this.btnRemovePeak.UseVisualStyleBackColor = true;
+            this.btnRemovePeak.Click += new System.EventHandler(this.btnRemovePeak_Click);
+            // 
+            // plotChrom
+            // 
+            this.plotChrom.Location = new System.Drawing.Point(12, 416);
+            this.plotChrom.Name = "plotChrom";
+            this.plotChrom.Size = new System.Drawing.Size(976, 280);
+            // 
             // colGradientHPLCTime
             // 
             this.colGradientHPLCTime.DataPropertyName = "HPLCTime";
@@ -536,11 +603,62 @@ namespace UHPLCConverter
             this.colGradientUHPLCTime.DefaultCellStyle = dataGridViewCellStyle1;
             this.colGradientUHPLCTime.Name = "colGradientUHPLCTime";
             // 
+            // colPeaksRetention
+            // 
+            this.colPeaksRetention.DataPropertyName = "Retention";
+            this.colPeaksRetention.HeaderText = "RT [min]";
+            this.colPeaksRetention.Width = 65;
+            this.colPeaksRetention.Name = "colPeaksRetention";
+            // 
+            // colPeaksWidth
+            // 
+            this.colPeaksWidth.DataPropertyName = "Width";
+            this.colPeaksWidth.HeaderText = "Width";
+            this.colPeaksWidth.Width = 65;
+            this.colPeaksWidth.Name = "colPeaksWidth";
+            // 
+            // colPeaksHeight
+            // 
+            this.colPeaksHeight.DataPropertyName = "Height";
+            this.colPeaksHeight.HeaderText = "Height";
+            this.colPeaksHeight.Width = 65;
+            this.colPeaksHeight.Name = "colPeaksHeight";
+            // 
+            // colPeaksNewRetention
+            // 
+            this.colPeaksNewRetention.DataPropertyName = "NewRetention";
+            this.colPeaksNewRetention.HeaderText = "UHPLC RT";
+            this.colPeaksNewRetention.Width = 65;
+            this.colPeaksNewRetention.ReadOnly = true;
+            dataGridViewCellStyle2.Format = "F2";
+            this.colPeaksNewRetention.DefaultCellStyle = dataGridViewCellStyle2;
+            this.colPeaksNewRetention.Name = "colPeaksNewRetention";
+            // 
+            // colPeaksNewWidth
+            // 
+            this.colPeaksNewWidth.DataPropertyName = "NewWidth";
+            this.colPeaksNewWidth.HeaderText = "UHPLC W";
+            this.colPeaksNewWidth.Width = 65;
+            this.colPeaksNewWidth.ReadOnly = true;
+            dataGridViewCellStyle3.Format = "F2";
+            this.colPeaksNewWidth.DefaultCellStyle = dataGridViewCellStyle3;
+            this.colPeaksNewWidth.Name = "colPeaksNewWidth";
+            // 
+            // colPeaksNewHeight
+            // 
+            this.colPeaksNewHeight.DataPropertyName = "NewHeight";
+            this.colPeaksNewHeight.HeaderText = "UHPLC H";
+            this.colPeaksNewHeight.Width = 65;
+            this.colPeaksNewHeight.ReadOnly = true;
+            dataGridViewCellStyle4.Format = "F1";
+            this.colPeaksNewHeight.DefaultCellStyle = dataGridViewCellStyle4;
+            this.colPeaksNewHeight.Name = "colPeaksNewHeight";
+            // 
             // ConverterForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 420);
+            this.ClientSize = new System.Drawing.Size(1000, 708);
             this.Controls.Add(this.lblHPLC);
             this.Controls.Add(this.lblUHPLC);
             this.Controls.Add(this.lblColLen);
@@ -592,11 +710,17 @@ namespace UHPLCConverter
             this.Controls.Add(this.dgvGradient);
             this.Controls.Add(this.btnAddGradientLine);
             this.Controls.Add(this.btnRemoveGradientLine);
+            this.Controls.Add(this.lblPeaks);
+            this.Controls.Add(this.dgvPeaks);
+            this.Controls.Add(this.btnAddPeak);
+            this.Controls.Add(this.btnRemovePeak);
+            this.Controls.Add(this.plotChrom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "ConverterForm";
             this.Text = "HPLC to UHPLC method converter";
             ((System.ComponentModel.ISupportInitialize)(this.dgvGradient)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPeaks)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -655,9 +779,20 @@ namespace UHPLCConverter
         internal System.Windows.Forms.DataGridView dgvGradient;
         internal System.Windows.Forms.Button btnAddGradientLine;
         internal System.Windows.Forms.Button btnRemoveGradientLine;
+        internal System.Windows.Forms.Label lblPeaks;
+        internal System.Windows.Forms.DataGridView dgvPeaks;
+        internal System.Windows.Forms.Button btnAddPeak;
+        internal System.Windows.Forms.Button btnRemovePeak;
+        internal NPlot.Windows.PlotSurface2D plotChrom;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientHPLCTime;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientA;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientB;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientUHPLCTime;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksRetention;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksWidth;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksHeight;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksNewRetention;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksNewWidth;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colPeaksNewHeight;
     }
 }

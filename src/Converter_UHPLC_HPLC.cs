@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
+using NPlot;
 
 namespace UHPLCConverter
 {
@@ -12,6 +15,7 @@ namespace UHPLCConverter
     {
         public ConverterDataSource m_data = new ConverterDataSource();
         internal GradientTable m_gradient = new GradientTable();
+        internal GPLines m_peaks = new GPLines();
 
         public ConverterForm()
         {
@@ -34,6 +38,8 @@ namespace UHPLCConverter
 
             dgvGradient.AutoGenerateColumns = false;
             dgvGradient.DataSource = m_gradient;
+            dgvPeaks.AutoGenerateColumns = false;
+            dgvPeaks.DataSource = m_peaks;
         }
 
         /// <summary>
@@ -105,9 +111,73 @@ namespace UHPLCConverter
             }
             BeginInvoke(new MethodInvoker(delegate
             {
-                int row = m_gradient.SortByTime(e.RowIndex);
-                dgvGradient.CurrentCell = dgvGradient.Rows[row].Cells[e.ColumnIndex];
+                SelectCell(dgvGradient, m_gradient.SortByTime(e.RowIndex), e.ColumnIndex);
             }));
+        }
+
+        private static void SelectCell(DataGridView grid, int row, int column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+        }
+
+        internal void btnAddPeak_Click(object sender, EventArgs e)
+        {
+            m_peaks.Add(new GPLine(this));
+            DrawChromatograms();
+        }
+
+        internal void btnRemovePeak_Click(object sender, EventArgs e)
+        {
+            if (dgvPeaks.CurrentCell != null)
+            {
+                m_peaks.RemoveAt(dgvPeaks.CurrentCell.RowIndex);
+                DrawChromatograms();
+            }
+        }
+
+        /// <summary>
+        /// Every peak edit draws the chromatograms again; an edited retention first sorts the
+        /// table, as the curves take their time range from the last peak, and the edited line stays
+        /// selected.
+        /// </summary>
+        internal void Peaks_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                if (e.ColumnIndex == colPeaksRetention.Index)
+                {
+                    SelectCell(dgvPeaks, m_peaks.SortByTime(e.RowIndex), e.ColumnIndex);
+                }
+                DrawChromatograms();
+            }));
+        }
+
+        /// <summary>
+        /// Draws the simulated HPLC and UHPLC chromatograms; without a peak the plot stays empty.
+        /// </summary>
+        internal void DrawChromatograms()
+        {
+            plotChrom.Clear();
+            if (m_peaks.Count > 0)
+            {
+                // The UHPLC curve is scaled from the maximum of the HPLC curve, so that comes first.
+                plotChrom.Add(Chromatogram(true, Color.Blue, "HPLC"));
+                plotChrom.Add(Chromatogram(false, Color.Red, "UHPLC"));
+            }
+            plotChrom.Refresh();
+        }
+
+        private LinePlot Chromatogram(bool bHPLC, Color color, string label)
+        {
+            List<double> x = new List<double>();
+            List<double> y = new List<double>();
+            m_peaks.GetNPlotCurve(x, y, bHPLC);
+            LinePlot plot = new LinePlot();
+            plot.AbscissaData = x;
+            plot.OrdinateData = y;
+            plot.Color = color;
+            plot.Label = label;
+            return plot;
         }
 
         /// <summary>
@@ -120,7 +190,7 @@ namespace UHPLCConverter
 
         /// <summary>
         /// RefreshAll changes some values without a change notice, so every bound field is read
-        /// again, and the converted gradient times follow.
+        /// again, and the converted gradient times and peaks follow.
         /// </summary>
         internal void RefreshView()
         {
@@ -132,6 +202,8 @@ namespace UHPLCConverter
                 }
             }
             m_gradient.RefreshValues();
+            m_peaks.RefreshValues();
+            DrawChromatograms();
         }
     }
 }
