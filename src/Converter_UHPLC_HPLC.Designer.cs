@@ -88,6 +88,12 @@ namespace UHPLCConverter
             this.btnAddPeak = new System.Windows.Forms.Button();
             this.btnRemovePeak = new System.Windows.Forms.Button();
             this.plotChrom = new NPlot.Windows.PlotSurface2D();
+            this.btnHelpColLen = new System.Windows.Forms.Button();
+            this.btnHelpFlowRate = new System.Windows.Forms.Button();
+            this.btnHelpPressure = new System.Windows.Forms.Button();
+            this.btnHelpInjVol = new System.Windows.Forms.Button();
+            this.btnHelpChrom = new System.Windows.Forms.Button();
+            this.btnHelpMain = new System.Windows.Forms.Button();
             this.colGradientHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientA = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientB = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -572,6 +578,66 @@ namespace UHPLCConverter
             this.plotChrom.Name = "plotChrom";
             this.plotChrom.Size = new System.Drawing.Size(976, 280);
             // 
+            // btnHelpColLen
+            // 
+            this.btnHelpColLen.Location = new System.Drawing.Point(430, 36);
+            this.btnHelpColLen.Name = "btnHelpColLen";
+            this.btnHelpColLen.Size = new System.Drawing.Size(22, 20);
+            this.btnHelpColLen.TabIndex = 21;
+            this.btnHelpColLen.Text = "?";
+            this.btnHelpColLen.UseVisualStyleBackColor = true;
+            this.btnHelpColLen.Click += new System.EventHandler(this.btnHelpColLen_Click);
+            // 
+            // btnHelpFlowRate
+            // 
+            this.btnHelpFlowRate.Location = new System.Drawing.Point(430, 117);
+            this.btnHelpFlowRate.Name = "btnHelpFlowRate";
+            this.btnHelpFlowRate.Size = new System.Drawing.Size(22, 20);
+            this.btnHelpFlowRate.TabIndex = 22;
+            this.btnHelpFlowRate.Text = "?";
+            this.btnHelpFlowRate.UseVisualStyleBackColor = true;
+            this.btnHelpFlowRate.Click += new System.EventHandler(this.btnHelpFlowRate_Click);
+            // 
+            // btnHelpPressure
+            // 
+            this.btnHelpPressure.Location = new System.Drawing.Point(430, 144);
+            this.btnHelpPressure.Name = "btnHelpPressure";
+            this.btnHelpPressure.Size = new System.Drawing.Size(22, 20);
+            this.btnHelpPressure.TabIndex = 23;
+            this.btnHelpPressure.Text = "?";
+            this.btnHelpPressure.UseVisualStyleBackColor = true;
+            this.btnHelpPressure.Click += new System.EventHandler(this.btnHelpPressure_Click);
+            // 
+            // btnHelpInjVol
+            // 
+            this.btnHelpInjVol.Location = new System.Drawing.Point(430, 171);
+            this.btnHelpInjVol.Name = "btnHelpInjVol";
+            this.btnHelpInjVol.Size = new System.Drawing.Size(22, 20);
+            this.btnHelpInjVol.TabIndex = 24;
+            this.btnHelpInjVol.Text = "?";
+            this.btnHelpInjVol.UseVisualStyleBackColor = true;
+            this.btnHelpInjVol.Click += new System.EventHandler(this.btnHelpInjVol_Click);
+            // 
+            // btnHelpChrom
+            // 
+            this.btnHelpChrom.Location = new System.Drawing.Point(966, 390);
+            this.btnHelpChrom.Name = "btnHelpChrom";
+            this.btnHelpChrom.Size = new System.Drawing.Size(22, 20);
+            this.btnHelpChrom.TabIndex = 25;
+            this.btnHelpChrom.Text = "?";
+            this.btnHelpChrom.UseVisualStyleBackColor = true;
+            this.btnHelpChrom.Click += new System.EventHandler(this.btnHelpChrom_Click);
+            // 
+            // btnHelpMain
+            // 
+            this.btnHelpMain.Location = new System.Drawing.Point(900, 6);
+            this.btnHelpMain.Name = "btnHelpMain";
+            this.btnHelpMain.Size = new System.Drawing.Size(90, 23);
+            this.btnHelpMain.TabIndex = 26;
+            this.btnHelpMain.Text = "Help";
+            this.btnHelpMain.UseVisualStyleBackColor = true;
+            this.btnHelpMain.Click += new System.EventHandler(this.btnHelpMain_Click);
+            // 
             // colGradientHPLCTime
             // 
             this.colGradientHPLCTime.DataPropertyName = "HPLCTime";
@@ -715,6 +781,12 @@ namespace UHPLCConverter
             this.Controls.Add(this.btnAddPeak);
             this.Controls.Add(this.btnRemovePeak);
             this.Controls.Add(this.plotChrom);
+            this.Controls.Add(this.btnHelpColLen);
+            this.Controls.Add(this.btnHelpFlowRate);
+            this.Controls.Add(this.btnHelpPressure);
+            this.Controls.Add(this.btnHelpInjVol);
+            this.Controls.Add(this.btnHelpChrom);
+            this.Controls.Add(this.btnHelpMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "ConverterForm";
@@ -784,6 +856,12 @@ namespace UHPLCConverter
         internal System.Windows.Forms.Button btnAddPeak;
         internal System.Windows.Forms.Button btnRemovePeak;
         internal NPlot.Windows.PlotSurface2D plotChrom;
+        internal System.Windows.Forms.Button btnHelpColLen;
+        internal System.Windows.Forms.Button btnHelpFlowRate;
+        internal System.Windows.Forms.Button btnHelpPressure;
+        internal System.Windows.Forms.Button btnHelpInjVol;
+        internal System.Windows.Forms.Button btnHelpChrom;
+        internal System.Windows.Forms.Button btnHelpMain;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientHPLCTime;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientA;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientB;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using NPlot;
+using UHPLCConverter.Resources;
 
 namespace UHPLCConverter
 {
@@ -186,6 +187,48 @@ namespace UHPLCConverter
         internal void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             ((DataGridView)sender).CancelEdit();
+        }
+
+        internal void btnHelpMain_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpMain);
+        }
+
+        internal void btnHelpColLen_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpColLen);
+        }
+
+        internal void btnHelpFlowRate_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpFlowRate);
+        }
+
+        internal void btnHelpPressure_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpPressure);
+        }
+
+        internal void btnHelpInjVol_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpInjVol);
+        }
+
+        internal void btnHelpChrom_Click(object sender, EventArgs e)
+        {
+            ShowHelp(StringResources.HelpChrom);
+        }
+
+        /// <summary>
+        /// Opens the help popup beside the mouse; it closes itself. It opens at the mouse, where it
+        /// places itself: opened under the mouse elsewhere, it would close as soon as it moved away.
+        /// </summary>
+        private static void ShowHelp(string rtfText)
+        {
+            HelpForm help = new HelpForm(rtfText, Cursor.Position);
+            help.StartPosition = FormStartPosition.Manual;
+            help.Location = Cursor.Position;
+            help.Show();
         }
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace UHPLCConverter
                 }
 
                 searchString  = "www.vendor.example";
-                insertString = "www.vendor.example";
+                insertString = "http://www.vendor.example";
 
                 index = rtbHelpText.Text.LastIndexOf(searchString);
 
