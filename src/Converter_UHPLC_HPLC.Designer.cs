@@ -94,6 +94,7 @@ namespace UHPLCConverter
             this.btnHelpInjVol = new System.Windows.Forms.Button();
             this.btnHelpChrom = new System.Windows.Forms.Button();
             this.btnHelpMain = new System.Windows.Forms.Button();
+            this.btnSaveReport = new System.Windows.Forms.Button();
             this.colGradientHPLCTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientA = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colGradientGradientB = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -638,6 +639,16 @@ namespace UHPLCConverter
             this.btnHelpMain.UseVisualStyleBackColor = true;
             this.btnHelpMain.Click += new System.EventHandler(this.btnHelpMain_Click);
             // 
+            // btnSaveReport
+            // 
+            this.btnSaveReport.Location = new System.Drawing.Point(900, 300);
+            this.btnSaveReport.Name = "btnSaveReport";
+            this.btnSaveReport.Size = new System.Drawing.Size(90, 23);
+            this.btnSaveReport.TabIndex = 27;
+            this.btnSaveReport.Text = "Save report...";
+            this.btnSaveReport.UseVisualStyleBackColor = true;
+            this.btnSaveReport.Click += new System.EventHandler(this.btnSaveReport_Click);
+            // 
             // colGradientHPLCTime
             // 
             this.colGradientHPLCTime.DataPropertyName = "HPLCTime";
@@ -787,6 +798,7 @@ namespace UHPLCConverter
             this.Controls.Add(this.btnHelpInjVol);
             this.Controls.Add(this.btnHelpChrom);
             this.Controls.Add(this.btnHelpMain);
+            this.Controls.Add(this.btnSaveReport);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "ConverterForm";
@@ -862,6 +874,7 @@ namespace UHPLCConverter
         internal System.Windows.Forms.Button btnHelpInjVol;
         internal System.Windows.Forms.Button btnHelpChrom;
         internal System.Windows.Forms.Button btnHelpMain;
+        internal System.Windows.Forms.Button btnSaveReport;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientHPLCTime;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientA;
         internal System.Windows.Forms.DataGridViewTextBoxColumn colGradientGradientB;

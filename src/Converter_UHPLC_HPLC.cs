@@ -219,6 +219,64 @@ namespace UHPLCConverter
             ShowHelp(StringResources.HelpChrom);
         }
 
+        internal void btnSaveReport_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Rich text (*.rtf)|*.rtf";
+                dialog.DefaultExt = "rtf";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    SaveReport(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the report template with both methods as the window shows them, with the gradient,
+        /// and saves it.
+        /// </summary>
+        internal void SaveReport(string fileName)
+        {
+            using (RtfEditor report = new RtfEditor())
+            {
+                report.InsertGradientRows(m_gradient);
+                report.ReplaceValue(RtfEditor._HPLCColumnLength, m_data.HPLCColLen);
+                report.ReplaceValue(RtfEditor._UHPLCColumnLength, m_data.UHPLCColLen);
+                report.ReplaceValue(RtfEditor._HPLCColumnID, m_data.HPLCColID);
+                report.ReplaceValue(RtfEditor._UHPLCColumnID, m_data.UHPLCColID);
+                report.ReplaceValue(RtfEditor._HPLCParticleSize, m_data.HPLCPartSize);
+                report.ReplaceValue(RtfEditor._UHPLCParticleSize, m_data.UHPLCPartSize);
+                report.ReplaceValue(RtfEditor._HPLCFlowRate, m_data.HPLCFlowRate);
+                report.ReplaceValue(RtfEditor._UHPLCFlowRate, m_data.UHPLCFlowRate);
+                report.ReplaceValue(RtfEditor._PressureUnit, m_data.HPLCPressureUnit);
+                report.ReplaceValue(RtfEditor._HPLCPressure, m_data.HPLCPressure);
+                report.ReplaceValue(RtfEditor._UHPLCPressure, m_data.UHPLCPressure);
+                report.ReplaceValue(RtfEditor._HPLCInjectionVolume, m_data.HPLCInjVolume);
+                report.ReplaceValue(RtfEditor._UHPLCInjectionVolume, m_data.UHPLCInjVolume);
+                report.ReplaceValue(RtfEditor._HPLCRunTime, m_data.HPLCRunTime);
+                report.ReplaceValue(RtfEditor._UHPLCRunTime, m_data.UHPLCRunTime);
+                report.ReplaceValue(RtfEditor._HPLCColumnVoidVolume, m_data.HPLCDwellVolume);
+                report.ReplaceValue(RtfEditor._UHPLCColumnVoidVolume, m_data.UHPLCDwellVolume);
+                report.ReplaceValue(RtfEditor._HPLCEquilibrationTime, m_data.HPLCEquilibrationTime);
+                report.ReplaceValue(RtfEditor._UHPLCEquilibrationTime, m_data.UHPLCEquilibrationTime);
+                report.ReplaceValue(RtfEditor._HPLCNumberOfSamples, m_data.HPLCSamples);
+                report.ReplaceValue(RtfEditor._UHPLCNumberOfSamples, m_data.UHPLCSamples);
+                // The usage fields also show their unit, which the report has in its first column.
+                report.ReplaceValue(RtfEditor._HPLCEluentUsage, m_data.dHPLCEluentUsage);
+                report.ReplaceValue(RtfEditor._UHPLCEluentUsage, m_data.dUHPLCEluentUsage);
+                report.ReplaceValue(RtfEditor._HPLCTimeUsage, m_data.dHPLCTimeUsage);
+                report.ReplaceValue(RtfEditor._UHPLCTimeUsage, m_data.dUHPLCTimeUsage);
+                report.ReplaceValue(RtfEditor._HPLCSampleUsage, m_data.dHPLCSampleUsage);
+                report.ReplaceValue(RtfEditor._UHPLCSampleUsage, m_data.dUHPLCSampleUsage);
+                report.ReplaceValue(RtfEditor._SavingEluent, m_data.iEluentSaving);
+                report.ReplaceValue(RtfEditor._SavingTime, m_data.iTimeSaving);
+                report.ReplaceValue(RtfEditor._SavingSample, m_data.iSampleSaving);
+                report.ReplaceValue(RtfEditor._GradientSteps, m_gradient.Count);
+                report.SaveReportAs(fileName);
+            }
+        }
+
         /// <summary>
         /// Opens the help popup beside the mouse; it closes itself. It opens at the mouse, where it
         /// places itself: opened under the mouse elsewhere, it would close as soon as it moved away.
