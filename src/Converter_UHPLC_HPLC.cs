@@ -78,13 +78,13 @@ namespace UHPLCConverter
             RefreshView();
         }
 
-        internal void btnAddGradientLine_Click(object sender, EventArgs e)
+        private void btnAddGradientLine_Click(object sender, EventArgs e)
         {
             m_gradient.AddNext(this);
             GradientStepsChanged();
         }
 
-        internal void btnRemoveGradientLine_Click(object sender, EventArgs e)
+        private void btnRemoveGradientLine_Click(object sender, EventArgs e)
         {
             m_gradient.RemoveLast();
             GradientStepsChanged();
@@ -104,7 +104,7 @@ namespace UHPLCConverter
         /// An edited HPLC time sorts the table, and the edited line stays selected. The sort waits
         /// until the grid has finished the edit.
         /// </summary>
-        internal void Gradient_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void Gradient_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex != colGradientHPLCTime.Index)
             {
@@ -121,13 +121,13 @@ namespace UHPLCConverter
             grid.CurrentCell = grid.Rows[row].Cells[column];
         }
 
-        internal void btnAddPeak_Click(object sender, EventArgs e)
+        private void btnAddPeak_Click(object sender, EventArgs e)
         {
             m_peaks.Add(new GPLine(this));
             DrawChromatograms();
         }
 
-        internal void btnRemovePeak_Click(object sender, EventArgs e)
+        private void btnRemovePeak_Click(object sender, EventArgs e)
         {
             if (dgvPeaks.CurrentCell != null)
             {
@@ -141,7 +141,7 @@ namespace UHPLCConverter
         /// table, as the curves take their time range from the last peak, and the edited line stays
         /// selected.
         /// </summary>
-        internal void Peaks_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void Peaks_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             BeginInvoke(new MethodInvoker(delegate
             {
@@ -156,7 +156,7 @@ namespace UHPLCConverter
         /// <summary>
         /// Draws the simulated HPLC and UHPLC chromatograms; without a peak the plot stays empty.
         /// </summary>
-        internal void DrawChromatograms()
+        private void DrawChromatograms()
         {
             plotChrom.Clear();
             if (m_peaks.Count > 0)
@@ -184,42 +184,42 @@ namespace UHPLCConverter
         /// <summary>
         /// Text that is not a number is refused, and the cell shows its old value again.
         /// </summary>
-        internal void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             ((DataGridView)sender).CancelEdit();
         }
 
-        internal void btnHelpMain_Click(object sender, EventArgs e)
+        private void btnHelpMain_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpMain);
         }
 
-        internal void btnHelpColLen_Click(object sender, EventArgs e)
+        private void btnHelpColLen_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpColLen);
         }
 
-        internal void btnHelpFlowRate_Click(object sender, EventArgs e)
+        private void btnHelpFlowRate_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpFlowRate);
         }
 
-        internal void btnHelpPressure_Click(object sender, EventArgs e)
+        private void btnHelpPressure_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpPressure);
         }
 
-        internal void btnHelpInjVol_Click(object sender, EventArgs e)
+        private void btnHelpInjVol_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpInjVol);
         }
 
-        internal void btnHelpChrom_Click(object sender, EventArgs e)
+        private void btnHelpChrom_Click(object sender, EventArgs e)
         {
             ShowHelp(StringResources.HelpChrom);
         }
 
-        internal void btnSaveReport_Click(object sender, EventArgs e)
+        private void btnSaveReport_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
@@ -293,7 +293,7 @@ namespace UHPLCConverter
         /// RefreshAll changes some values without a change notice, so every bound field is read
         /// again, and the converted gradient times and peaks follow.
         /// </summary>
-        internal void RefreshView()
+        private void RefreshView()
         {
             foreach (Control control in Controls)
             {
