@@ -389,19 +389,16 @@ namespace UHPLCConverter
             }
             // Length scales with the particle-size ratio: 250 mm with 5 µm to 2 µm gives 100 mm.
             dUHPLCColLen = dHPLCPartSize > 0.0 ? dHPLCColLen * (dUHPLCPartSize / dHPLCPartSize) : 0.0;
-            NotifyPropertyChanged("UHPLCColLen");
             // The result snaps to the nearest standard length and is clamped to 10–300. A tie goes
-            // to the longer length, so 75 becomes 100.
+            // to the longer length, so 75 becomes 100. Only the snapped length is announced.
             int[] iStandardLens = { 10, 20, 30, 50, 100, 125, 150, 250, 300 };
             if (dUHPLCColLen <= iStandardLens[0])
             {
                 dUHPLCColLen = iStandardLens[0];
-                return;
             }
             else if (dUHPLCColLen >= iStandardLens[iStandardLens.Length - 1])
             {
                 dUHPLCColLen = iStandardLens[iStandardLens.Length - 1];
-                return;
             }
 
             for (int i = 0; i < iStandardLens.Length - 1; ++i)
@@ -411,12 +408,13 @@ namespace UHPLCConverter
                     if (Math.Abs(iStandardLens[i] - dUHPLCColLen) < Math.Abs(iStandardLens[i + 1] - dUHPLCColLen))
                     {
                         dUHPLCColLen = iStandardLens[i];
-                        return;
+                        break;
                     }
                     dUHPLCColLen = iStandardLens[i + 1];
-                    return;
+                    break;
                 }
             }
+            NotifyPropertyChanged("UHPLCColLen");
         }
         public void GetNewFlowRate()
         {
@@ -522,9 +520,9 @@ namespace UHPLCConverter
             dUHPLCTimeUsage = iUHPLCSamples * dUHPLCAnalysisTimeMin;
             dUHPLCSampleUsage = iUHPLCSamples * dUHPLCInjVolume;
             //Calculation profit:
-            iEluentSaving = dHPLCEluentUsage > 0.0 ? (int) (100.0 * (dHPLCEluentUsage - dUHPLCEluentUsage) / dHPLCEluentUsage + 0.5) : 0;
-            iTimeSaving = dHPLCTimeUsage > 0.0 ? (int) (100.0 * (dHPLCTimeUsage - dUHPLCTimeUsage) / dHPLCTimeUsage + 0.5) : 0;
-            iSampleSaving = dHPLCSampleUsage > 0.0 ? (int) (100.0 * (dHPLCSampleUsage - dUHPLCSampleUsage) / dHPLCSampleUsage + 0.5) : 0;
+            iEluentSaving = dHPLCEluentUsage > 0.0 ? (int) Math.Round(100.0 * (dHPLCEluentUsage - dUHPLCEluentUsage) / dHPLCEluentUsage, MidpointRounding.AwayFromZero) : 0;
+            iTimeSaving = dHPLCTimeUsage > 0.0 ? (int) Math.Round(100.0 * (dHPLCTimeUsage - dUHPLCTimeUsage) / dHPLCTimeUsage, MidpointRounding.AwayFromZero) : 0;
+            iSampleSaving = dHPLCSampleUsage > 0.0 ? (int) Math.Round(100.0 * (dHPLCSampleUsage - dUHPLCSampleUsage) / dHPLCSampleUsage, MidpointRounding.AwayFromZero) : 0;
 
             NotifyPropertyChanged("HPLCEluentUsage");
             NotifyPropertyChanged("HPLCTimeUsage");

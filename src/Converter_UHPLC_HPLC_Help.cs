@@ -138,7 +138,7 @@ namespace UHPLCConverter
                 // The last occurrence of the plain text becomes a link.
                 int index = rtbHelpText.Text.LastIndexOf(searchString);
 
-                if (index > 0)    
+                if (index >= 0)    
                 {
                     rtbHelpText.SelectionStart = index;
                     rtbHelpText.SelectionLength = searchString.Length;
@@ -151,7 +151,7 @@ namespace UHPLCConverter
 
                 index = rtbHelpText.Text.LastIndexOf(searchString);
 
-                if (index > 0)
+                if (index >= 0)
                 {
                     rtbHelpText.SelectionStart = index;
                     rtbHelpText.SelectionLength = searchString.Length;
@@ -209,8 +209,8 @@ namespace UHPLCConverter
 			    if(!GetStyle(ControlStyles.UserPaint)) 
 			    {
 				    using(Graphics g = CreateGraphics())
+				    using(SolidBrush cBrush = new SolidBrush(constantForeColor))
 				    {
-					    SolidBrush cBrush = new SolidBrush(constantForeColor);
 					    TextFormatFlags flags = TextFormatFlags.EndEllipsis |
 						    TextFormatFlags.NoPadding;
 

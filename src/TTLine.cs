@@ -33,19 +33,19 @@ namespace UHPLCConverter
             DataGridViewRow rowY = (DataGridViewRow)y;
             if (rowX.Index == 0)
             {
-                return -1;
+                return rowY.Index == 0 ? 0 : -1;
             }
             if (rowY.Index == 0)
             {
                 return 1;
             }
             double dTimeX, dTimeY;
-            // A row whose time does not parse sorts before the other row.
-            if (!double.TryParse(rowX.Cells[0].Value.ToString(), out dTimeX))
+            // A row whose time does not parse, an empty one too, sorts before a row whose time does.
+            if (!double.TryParse(Convert.ToString(rowX.Cells[0].Value), out dTimeX))
             {
-                return -1;
+                return double.TryParse(Convert.ToString(rowY.Cells[0].Value), out dTimeY) ? -1 : 0;
             }
-            if (!double.TryParse(rowY.Cells[0].Value.ToString(), out dTimeY))
+            if (!double.TryParse(Convert.ToString(rowY.Cells[0].Value), out dTimeY))
             {
                 return 1;
             }

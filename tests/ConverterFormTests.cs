@@ -63,11 +63,19 @@ namespace UHPLCConverter.Tests
         public void ColumnLengthSnapsToStandardLengths()
         {
             // 75 mm lies halfway between 50 and 100 and goes to the longer; 5 and 500 are clamped.
+            // The change notice announces the snapped length.
+            string announced = null;
+            form.m_data.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == "UHPLCColLen")
+                    announced = form.m_data.UHPLCColLen;
+            };
             string[,] cases = { { "1.5", "100.0" }, { "0.1", "10.0" }, { "10", "300.0" }, { "2.8", "150.0" } };
             for (int i = 0; i < cases.GetLength(0); i++)
             {
                 Type(form.tbUHPLCPartSize, cases[i, 0]);
                 Assert.Equal(cases[i, 1], form.tbUHPLCColLen.Text);
+                Assert.Equal(cases[i, 1], announced);
             }
         }
 
