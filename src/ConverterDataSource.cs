@@ -60,9 +60,9 @@ namespace UHPLCConverter
         public double dUHPLCPressure = 0.0;
         /// <summary>
         /// Shared display-unit index for both pressures. The casts to ePressureUnits assume the
-        /// enum follows the order of sPressureUnits; 1 is bar.
+        /// enum follows the order of sPressureUnits; it starts at bar.
         /// </summary>
-        public int iPressureUnitIndex  = 1;
+        public int iPressureUnitIndex  = (int)ePressureUnits.ePressUnits_Bar;
 
         public static string[] sPressureUnits = { "psi", "bar", "MPa" };
         /// <summary>
@@ -126,8 +126,7 @@ namespace UHPLCConverter
         public static double ConvertPressure(double dPressureFrom, ePressureUnits PUnitsFrom, ePressureUnits PUnitsTo)
         {
             double dPressureBar = PressureToBase(dPressureFrom, PUnitsFrom);
-            double dPressureTo  = PressureFromBase(dPressureBar, PUnitsTo);
-            return dPressureTo;
+            return PressureFromBase(dPressureBar, PUnitsTo);
         }
         
 
@@ -369,14 +368,14 @@ namespace UHPLCConverter
         /// <summary>
         /// Only positive parsed values are accepted, and only those trigger a full recalculation.
         /// </summary>
-        public void CommonTryParse(string newValue, ref double outTesult)
+        public void CommonTryParse(string newValue, ref double outResult)
         {
             double dValueNew = 0.0;
             if (double.TryParse(newValue, out dValueNew))
             {
                 if (dValueNew > 0.0)
                 {
-                    outTesult = dValueNew;
+                    outResult = dValueNew;
                     RefreshAll();
                 }
             }
