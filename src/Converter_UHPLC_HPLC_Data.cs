@@ -165,9 +165,9 @@ namespace UHPLCConverter
                 {
                     if (this[i].HPLCTime > this[i + 1].HPLCTime)
                     {
-                        GradientLine TempTable = this[i];
+                        GradientLine tempLine = this[i];
                         this[i] = this[i + 1];
-                        this[i + 1] = TempTable;
+                        this[i + 1] = tempLine;
                         swapped = true;
 
                         // Aktuelle Zeile merken damit markiert bleibt
@@ -193,9 +193,9 @@ namespace UHPLCConverter
                 {
                     if (this[i].HPLCTime > this[i + 1].HPLCTime)
                     {
-                        GradientLine TempTable = this[i];
+                        GradientLine tempLine = this[i];
                         this[i] = this[i + 1];
-                        this[i + 1] = TempTable;
+                        this[i + 1] = tempLine;
                         swapped = true;
                     }
                 }

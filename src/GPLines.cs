@@ -139,7 +139,7 @@ namespace UHPLCConverter
         /// baseline at full retention, all offset by the sum of the earlier retentions. Retention 4
         /// and width 2 give x = 1, 2, 3, 4.
         /// </summary>
-        public void GetNPlotCurve2(List<double> inX, List<double> inY)
+        public void GetNPlotOutlineCurve(List<double> inX, List<double> inY)
         {
             inX.Clear();
             inY.Clear();
@@ -181,7 +181,7 @@ namespace UHPLCConverter
         /// peak occupies a segment twice its new retention long, segments follow one another, and x
         /// is halved on output. The highest NewHeight is also recorded.
         /// </summary>
-        public void GetNPlotCurve3(List<double> inX, List<double> inY)
+        public void GetNPlotNewPeaksCurve(List<double> inX, List<double> inY)
         {
             inX.Clear();
             inY.Clear();

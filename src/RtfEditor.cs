@@ -125,7 +125,7 @@ namespace UHPLCConverter
             return strTemplateBuffer.Length;
         }
 
-        public void InsertGradientRows(GradientTable TTLines)
+        public void InsertGradientRows(GradientTable gradient)
         {
             int startGradientRows   = FindString(_FirstGradientRow) + _FirstGradientRow.Length;
             int endGradientRows     = FindString(_EndGradientRows) - 1;
@@ -146,10 +146,10 @@ namespace UHPLCConverter
 
             string strInsertRows = "";
 
-            for (int i = 0; i < TTLines.Count; i++)
+            for (int i = 0; i < gradient.Count; i++)
             {
-                double tHPLC = TTLines[i].HPLCTime, tUHPLC = TTLines[i].UHPLCTime;
-                double A = TTLines[i].GradientA, B = TTLines[i].GradientB;
+                double tHPLC = gradient[i].HPLCTime, tUHPLC = gradient[i].UHPLCTime;
+                double A = gradient[i].GradientA, B = gradient[i].GradientB;
                 string strTTRow = "";
 
                 // Row 1 uses the EvenRow resource, row 2 OddRow, and so on in turn. Both must
