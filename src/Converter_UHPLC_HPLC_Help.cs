@@ -105,8 +105,7 @@ namespace UHPLCConverter
 
                 int h, w;
 
-                Rectangle rr = Screen.PrimaryScreen.Bounds;
-                h = rr.Height / 2;
+                h = Screen.PrimaryScreen.Bounds.Height / 2;
 
                 w = Screen.PrimaryScreen.Bounds.Width / 2;
 

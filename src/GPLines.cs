@@ -119,16 +119,15 @@ namespace UHPLCConverter
            
             // Records the curve maximum for the mode in use, which feeds ScaleFactor or
             // NewScaleFactor.
-            foreach( double curY2 in y)
+            foreach( double curPointY in y)
             {
-                curYrt = curY2;
-                if (!bHPLC && curYrt > m_dMaxNewHeight)
+                if (!bHPLC && curPointY > m_dMaxNewHeight)
                 {
-                    m_dMaxNewHeight = curYrt;
+                    m_dMaxNewHeight = curPointY;
                 }
-                else if (bHPLC && curYrt > m_dMaxHeight)
+                else if (bHPLC && curPointY > m_dMaxHeight)
                 {
-                    m_dMaxHeight = curYrt;
+                    m_dMaxHeight = curPointY;
                 }
 
             }
